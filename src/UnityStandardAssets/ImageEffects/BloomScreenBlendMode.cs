@@ -1,0 +1,11 @@
+using System;
+
+namespace UnityStandardAssets.ImageEffects
+{
+	[Obsolete("This enum will be removed in a future release.")]
+	public enum BloomScreenBlendMode
+	{
+		Screen,
+		Add
+	}
+}

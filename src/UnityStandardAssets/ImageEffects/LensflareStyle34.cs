@@ -1,0 +1,12 @@
+using System;
+
+namespace UnityStandardAssets.ImageEffects
+{
+	[Obsolete("This enum will be removed in a future release")]
+	public enum LensflareStyle34
+	{
+		Ghosting,
+		Anamorphic,
+		Combined
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+
+namespace UnityStandardAssets.ImageEffects {
+    [Obsolete("This enum will be removed in a future release.")]
+    public enum HDRBloomMode {
+        Auto,
+        On,
+        Off
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class volumechange : MonoBehaviour {
+	public Slider volumecontroller;
+
+	public void volumecontrol()
+	{
+		AudioListener.volume = volumecontroller.value;
+	}
+}
