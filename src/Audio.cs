@@ -1,0 +1,7 @@
+using UnityEngine;
+public class Audio : MonoBehaviour {
+	public void playred()
+	{
+		GetComponent<AudioSource> ().Play ();
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+public class Audio2 : MonoBehaviour {
+	public void playgreen()
+	{
+		GetComponent<AudioSource> ().Play ();
+	}
+}

@@ -1,0 +1,4 @@
+using UnityEngine;
+public class Health : MonoBehaviour {
+	public static int health;
+}

@@ -1,0 +1,4 @@
+using UnityEngine;
+public class Score : MonoBehaviour {
+	public static int i;
+}

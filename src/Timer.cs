@@ -1,0 +1,4 @@
+using UnityEngine;
+public class Timer : MonoBehaviour {
+	public static int timeleft;
+}
