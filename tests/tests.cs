@@ -1,0 +1,68 @@
+using Xunit;
+using static Program;
+
+public class tests {
+	System.IO.StringWriter output = new();
+
+	public tests()
+	{
+		build();
+		System.Console.SetOut(output);
+	}
+
+	[Fact]
+	public void keys()
+	{
+		frame("w a q");
+		frame("s d space e p");
+		frame("b l escape e");
+		Assert.Equal("<0, 0.2, 0> <0, -10, 0> 0 loaded scene 2\n", $"{ball.rb.velocity:0.###} {ball.transform.rotation} {ball.speed} {output}");
+	}
+
+	[Fact]
+	public void hits()
+	{
+		Health.health = 1;
+		Score.i = script.count = 0;
+		frame("hit Cube");
+		frame("hit Sphere");
+		frame("hit Terrain");
+		Assert.Matches("^0 0 .*\ndestroyed Cube\nplayed green\n.*\ndestroyed Sphere\nplayed red\n.* 1 C.*\nloaded scene 3\n$", $"{Health.health} {Score.i} {output}");
+	}
+
+	[Fact]
+	public void start()
+	{
+		call(ball, "Start");
+		Assert.Equal("played ball\n", $"{output}");
+	}
+
+	[Fact]
+	public void camera()
+	{
+		frame("w");
+		Assert.Equal(ball.transform.position + cam.offset, cam.transform.position);
+	}
+
+	[Fact]
+	public void time()
+	{
+		frame("time 60");
+		Assert.Equal((60, "60", 60), (Timer.timeleft, menu.txt.text, setplaytime.timecopy));
+	}
+
+	[Fact]
+	public void play()
+	{
+		Score.i = Health.health = script.count = 5;
+		frame("play");
+		Assert.Equal("0 100 0 loaded scene 1\n", $"{Score.i} {Health.health} {script.count} {output}");
+	}
+
+	[Fact]
+	public void volume()
+	{
+		frame("volume 0.5");
+		Assert.Equal(0.5f, UnityEngine.AudioListener.volume);
+	}
+}
