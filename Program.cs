@@ -1,4 +1,4 @@
-// The start, in Unity's place: builds the scenes, runs a frame a line (README).
+// The start, in Unity's place (README).
 using System.Reflection;
 using UnityEngine;
 
@@ -6,7 +6,7 @@ build();
 call(ball, "Start");
 while (Console.ReadLine() is string line) {
 	frame(line);
-	Console.WriteLine($"ball {ball.transform.position:0.###} turned {ball.transform.rotation} speed {ball.speed} camera {cam.transform.position:0.###} health {Health.health} score {Score.i} time {Timer.timeleft} volume {AudioListener.volume}");
+	Console.WriteLine($"ball {ball.rb.position:0.###} turned {ball.transform.rotation} speed {ball.speed} camera {cam.transform.position:0.###} health {Health.health} score {Score.i} time {Timer.timeleft} volume {AudioListener.volume}");
 }
 
 public partial class Program {
@@ -45,6 +45,7 @@ public partial class Program {
 			call(ball, "OnCollisionEnter", new Collision { collider = new() { gameObject = new() { tag = words[1] } } });
 		} else {
 			Input.held = words;
+			call(ball, "Update");
 			call(ball, "FixedUpdate");
 			ball.transform.position += ball.rb.velocity * Time.deltaTime;
 			call(cam, "Update");

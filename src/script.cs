@@ -8,11 +8,16 @@ public class script : MonoBehaviour {
 	public Audio ad;
 	public Audio2 ad2;
 	public AudioSource back;
+	bool jump;
 	void Start()
 	{
 		back=GetComponent<AudioSource> ();
 		back.Play ();
 
+	}
+	void Update ()
+	{
+		jump |= Input.GetKeyDown(KeyCode.Space);
 	}
 
 	void FixedUpdate () {
@@ -33,8 +38,8 @@ public class script : MonoBehaviour {
 			
 			rb.AddForce (0.0f,0.0f,(-speed) * Time.deltaTime * 10,ForceMode.VelocityChange);
 		}
-		if (Input.GetKeyDown(KeyCode.Space)) {
-			
+		if (jump) {
+			jump = false;
 			rb.AddForce (Vector3.up * speed * Time.deltaTime * 10,ForceMode.Impulse);
 
 		}

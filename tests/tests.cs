@@ -13,17 +13,17 @@ public class tests {
 	[Fact]
 	public void keys()
 	{
-		frame("w a q");
-		frame("s d space e p");
-		frame("b l escape e");
-		Assert.Equal("<0, 0.2, 0> <0, -10, 0> 0 loaded scene 2\n", $"{ball.rb.velocity:0.###} {ball.transform.rotation} {ball.speed} {output}");
+		frame("w a q space");
+		call(ball, "Update");
+		frame("s d e");
+		frame("p b l escape e");
+		Assert.Equal("<0, 0.4, 0> <0, -10, 0> 0 loaded scene 2\n", $"{ball.rb.velocity:0.###} {ball.transform.rotation} {ball.speed} {output}");
 	}
 
 	[Fact]
 	public void hits()
 	{
 		Health.health = 1;
-		Score.i = script.count = 0;
 		frame("hit Cube");
 		frame("hit Sphere");
 		frame("hit Terrain");
@@ -41,7 +41,7 @@ public class tests {
 	public void camera()
 	{
 		frame("w");
-		Assert.Equal(ball.transform.position + cam.offset, cam.transform.position);
+		Assert.Equal(ball.rb.position + cam.offset, cam.transform.position);
 	}
 
 	[Fact]
