@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 namespace UnityStandardAssets.ImageEffects {
     [Obsolete("This enum will be removed in a future release.")]
