@@ -12,7 +12,7 @@ public class setplaytime : MonoBehaviour {
 
 		Timer.timeleft = (int)sd.value;
 		txt.text =sd.value.ToString();
-		setplaytime.timecopy =Timer.timeleft;
+		timecopy =Timer.timeleft;
 
 	}
 	public void letsplay()
