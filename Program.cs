@@ -6,7 +6,7 @@ build();
 call(ball, "Start");
 while (Console.ReadLine() is string line) {
 	frame(line);
-	Console.WriteLine($"ball {ball.rb.position:0.###} turned {ball.transform.rotation} speed {ball.speed} camera {cam.transform.position:0.###} health {Health.health} score {Score.i} time {Timer.timeleft} volume {AudioListener.volume}");
+	Console.WriteLine($"ball {ball.rb.position:0.###} turned {ball.transform.rotation} speed {ball.speed} camera {cam.transform.position:0.###} health {Health.health} score {Score.value} time {Timer.timeleft} volume {AudioListener.volume}");
 }
 
 public partial class Program {

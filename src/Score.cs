@@ -1,4 +1,4 @@
 using UnityEngine;
 public class Score : MonoBehaviour {
-	public static int i;
+	public static int value;
 }

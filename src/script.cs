@@ -81,12 +81,12 @@ public class script : MonoBehaviour {
 		if (info.collider.tag == "Sphere") {
 			ad.playred ();
 			Health.health -= 1;
-			Score.i -= 100;
+			Score.value -= 100;
 			
 		}
 		if (info.collider.tag == "Cube") {
 			ad2.playgreen ();
-			Score.i += 100;
+			Score.value += 100;
 		} 
 		count++;
 	}

@@ -17,7 +17,7 @@ public class setplaytime : MonoBehaviour {
 	}
 	public void letsplay()
 	{
-		Score.i = 0;
+		Score.value = 0;
 		Health.health = 100;
 		script.count = 0;
 		SceneManager.LoadScene (1);

@@ -27,7 +27,7 @@ public class tests {
 		frame("hit Cube");
 		frame("hit Sphere");
 		frame("hit Terrain");
-		Assert.Matches("^0 0 .*\ndestroyed Cube\nplayed green\n.*\ndestroyed Sphere\nplayed red\n.* 1 C.*\nloaded scene 3\n$", $"{Health.health} {Score.i} {output}");
+		Assert.Matches("^0 0 .*\ndestroyed Cube\nplayed green\n.*\ndestroyed Sphere\nplayed red\n.* 1 C.*\nloaded scene 3\n$", $"{Health.health} {Score.value} {output}");
 	}
 
 	[Fact]
@@ -54,9 +54,9 @@ public class tests {
 	[Fact]
 	public void play()
 	{
-		Score.i = Health.health = script.count = 5;
+		Score.value = Health.health = script.count = 5;
 		frame("play");
-		Assert.Equal("0 100 0 loaded scene 1\n", $"{Score.i} {Health.health} {script.count} {output}");
+		Assert.Equal("0 100 0 loaded scene 1\n", $"{Score.value} {Health.health} {script.count} {output}");
 	}
 
 	[Fact]
